@@ -470,7 +470,7 @@ namespace JC6MenuSync
             this.languageselection.ItemHeight = 16;
             this.languageselection.Items.AddRange(new object[] {
             "English",
-            "Spanish",
+            "French",
             "FrenchCanadian",
             "Spanish",
             "Portuguese",
@@ -1752,5 +1752,134 @@ namespace JC6MenuSync
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.MenuStrip msMain;
+        private System.Windows.Forms.ToolStripMenuItem msiFile;
+        private System.Windows.Forms.ToolStripMenuItem msiNew;
+        private System.Windows.Forms.ToolStripMenuItem msiOpen;
+        private System.Windows.Forms.ToolStripMenuItem msiSave;
+        private System.Windows.Forms.ToolStripMenuItem msiSaveAs;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem msiExit;
+        private System.Windows.Forms.ToolStripMenuItem msiHelp;
+        private System.Windows.Forms.ToolStripMenuItem msiAbout;
+        private System.Windows.Forms.ToolStripMenuItem version100000ToolStripMenuItem;
+        private System.Windows.Forms.DataGridView dgvMenuItems;
+        private System.Windows.Forms.DataGridViewTextBoxColumn indexColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn productNameColumn;
+        private System.Windows.Forms.Label lblProductList;
+        private System.Windows.Forms.Label lblSettings;
+        private System.Windows.Forms.Label lblProductName;
+        private System.Windows.Forms.Label lblCookTemp;
+        private System.Windows.Forms.Label lblCookTime;
+        private System.Windows.Forms.Label txtCookTime;
+        private System.Windows.Forms.Label txtProductName;
+        private System.Windows.Forms.Label txtCookTemp;
+        private System.Windows.Forms.Label lblLanguage;
+        private System.Windows.Forms.ComboBox cbInputLanguage;
+        public System.Windows.Forms.ImageList lstProductImages;
+        private System.Windows.Forms.PictureBox pbProductImage;
+        private System.Windows.Forms.Label lblProductImage;
+        private System.Windows.Forms.Label lblFilterCount;
+        private System.Windows.Forms.Label lblCookFlex;
+        private System.Windows.Forms.Label txtInstantOn;
+        private System.Windows.Forms.Label txtFilterCount;
+        private System.Windows.Forms.Label txtCookFlex;
+        private System.Windows.Forms.Label lblShakeTime1;
+        private System.Windows.Forms.Label txtShakeTime1;
+        private System.Windows.Forms.Label lblHoldTime;
+        private System.Windows.Forms.Label txtHoldTime;
+        private System.Windows.Forms.Label lblShakeTime2;
+        private System.Windows.Forms.Label txtShakeTime2;
+        private System.Windows.Forms.Button btnImageList;
+        private System.Windows.Forms.Panel pnlProductEnable;
+        private System.Windows.Forms.RadioButton rbProductDisabled;
+        private System.Windows.Forms.RadioButton rbProductEnabled;
+        private System.Windows.Forms.Panel pnlAIFEnable;
+        private System.Windows.Forms.RadioButton rbAIFDisabled;
+        private System.Windows.Forms.RadioButton rbAIFEnabled;
+        private System.Windows.Forms.Label lblInstantOn;
+        private System.Windows.Forms.LinkLabel lblMenuGroups;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.NumericUpDown nudDecimalInput;
+        private System.Windows.Forms.DateTimePicker dtpTimeInput;
+        private System.Windows.Forms.ImageList lstDefaultProductImages;
+        private System.Windows.Forms.OpenFileDialog dlgOpenFile;
+        private System.Windows.Forms.SaveFileDialog dlgSaveFile;
+        private System.Windows.Forms.Panel pnlMenuGroups;
+        private System.Windows.Forms.Panel pnllanes;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.Label label1;
+        private JC6MenuSync.CustomTextBox txtGroupName;
+        private System.Windows.Forms.ComboBox cbGroupLanguage;
+        private System.Windows.Forms.Label lblInputLanguage;
+        private System.Windows.Forms.Panel pnlGroupEnable;
+        private System.Windows.Forms.RadioButton rbGroupDisabled;
+        private System.Windows.Forms.RadioButton rbGroupEnabled;
+        private System.Windows.Forms.Label lblGroupName;
+        private System.Windows.Forms.Button btnAddGroup;
+        private System.Windows.Forms.Button btnDeleteGroup;
+        private System.Windows.Forms.Label lblGroups;
+        private System.Windows.Forms.DataGridView dgvMenuGroups;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private System.Windows.Forms.LinkLabel lblMenuProducts;
+        private System.Windows.Forms.Label lblGroupSetup;
+        private System.Windows.Forms.Label lblGroupProducts;
+        private System.Windows.Forms.DataGridView dgvMenuGroupProducts;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Column3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private System.Windows.Forms.Panel pnlMenuProducts;
+        private JC6MenuSync.CustomTextBox txtNameInput;
+        private System.Windows.Forms.ContextMenuStrip menuDeleteProduct;
+        private System.Windows.Forms.ToolStripMenuItem deleteProductToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ComboBox lanegroup;
+        private System.Windows.Forms.ComboBox languageselection;
+        private System.Windows.Forms.ComboBox lane1;
+        private System.Windows.Forms.ComboBox lane2;
+        private System.Windows.Forms.ComboBox lane3;
+        private System.Windows.Forms.ComboBox lane4;
+        private System.Windows.Forms.ComboBox lane5;
+        private System.Windows.Forms.ComboBox lane6;
+        private System.Windows.Forms.ComboBox lane7;
+        private System.Windows.Forms.ComboBox lane8;
+        private System.Windows.Forms.ComboBox lane9;
+        private System.Windows.Forms.ComboBox lane10;
+        private System.Windows.Forms.ComboBox lane11;
+        private System.Windows.Forms.ComboBox lane12;
+        private System.Windows.Forms.ComboBox lane13;
+        private System.Windows.Forms.ComboBox lane14;
+        private System.Windows.Forms.ComboBox lane15;
+        private System.Windows.Forms.ComboBox lane16;
+        private System.Windows.Forms.ComboBox lane17;
+        private System.Windows.Forms.ComboBox lane18;
+        private System.Windows.Forms.ComboBox lane19;
+        private System.Windows.Forms.ComboBox lane20;
+        private System.Windows.Forms.ComboBox lane21;
+        private System.Windows.Forms.ComboBox lane22;
+        private System.Windows.Forms.ComboBox lane23;
+        private System.Windows.Forms.ComboBox lane24;
+        private System.Windows.Forms.Label lanegrouplabel;
+        private System.Windows.Forms.Label languageselectionlabel;
     }
 }

@@ -684,6 +684,7 @@ namespace JC6MenuSync
                     }
                     while (num1 < *numberOfGroups);
                 }
+                this.lanegroup.Items.Add("ALL RECIPE");
                 ProductLibrary* jc6MenusGetProductsMenu = Module1.JC6Menus_getProductsMenu();
                 int index1 = 0;
                 int num4 = 0;
