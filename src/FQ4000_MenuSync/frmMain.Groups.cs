@@ -64,7 +64,7 @@ namespace JC6MenuSync
                 groups[GroupCountOffset] = (byte)(count + 1);
 
                 this.setGroupsView();
-                this.dgvMenuGroups.Rows[count].Selected = true;
+                this.dgvMenuGroups.CurrentCell = this.dgvMenuGroups.Rows[count].Cells[0];     // Selects the new group alone.
             }
         }
 
