@@ -49,6 +49,40 @@ namespace FQ4000_MenuSync.Tests
 
         // Closing would ask "Save menu file?", and Mono's DataGridView throws on disposing a grid whose
         // SelectionChanged selects a row again (dgvMenuItems does): the form is only hidden.
+        // Selects a row as a click does.
+        public void Select(string grid, int row)
+        {
+            DataGridView view = this.Get<DataGridView>(grid);
+            view.CurrentCell = view.Rows[row].Cells[0];
+        }
+
+        // The menu blocks that Module1 keeps.
+        public static unsafe byte* Products
+        {
+            get { return (byte*)Module1.JC6Menus_getProductsMenu(); }
+        }
+
+        public static unsafe byte* Groups
+        {
+            get { return (byte*)Module1.JC6Menus_getProductGroups(); }
+        }
+
+        // Product i (0-based) and its name in a language.
+        public static unsafe byte* Product(int i)
+        {
+            return Products + 352 + i * 640;
+        }
+
+        public static unsafe string Name(int i, int language)
+        {
+            return Module1.Utility_convertUtf8ToUnicode((sbyte*)(Product(i) + 3 + language * 58));
+        }
+
+        public static unsafe string GroupName(int group, int language)
+        {
+            return Module1.Utility_convertUtf8ToUnicode((sbyte*)(Groups + 39 + (language * 8 + group) * 28));
+        }
+
         public void Dispose()
         {
             this.Main.Hide();
