@@ -6,7 +6,7 @@ namespace FQ4000_MenuSync.Tests
 {
     public unsafe class GroupTests
     {
-        private static Form GroupsPanel()
+        internal static Form GroupsPanel()
         {
             Form form = new Form();
             form.Call("lblMenuGroups_LinkClicked", form.Main, null);

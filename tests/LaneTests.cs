@@ -12,8 +12,7 @@ namespace FQ4000_MenuSync.Tests
         // Two groups: group 1 with products 1, 2 and 4, group 2 with products 3 and 5; the lanes panel shown.
         private static Form LanesPanel()
         {
-            Form form = new Form();
-            form.Call("lblMenuGroups_LinkClicked", form.Main, null);
+            Form form = GroupTests.GroupsPanel();
             form.Fire("btnAddGroup_Click");
             form.Fire("btnAddGroup_Click");
             Form.Product(0)[596] = Form.Product(1)[596] = Form.Product(3)[596] = 1 << 1;
