@@ -111,8 +111,8 @@ namespace JC6MenuSync
 
         private void txtNameInput_Leave(object sender, EventArgs e)
         {
-            readUserInput(txtNameInput);
-            txtNameInput.Visible = false;
+            this.readUserInput(this.txtNameInput);
+            this.txtNameInput.Visible = false;
         }
 
         /*************************************************************************/
