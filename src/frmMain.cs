@@ -63,7 +63,7 @@ namespace JC6MenuSync
             {
                 dgvMenuGroups.Rows[this.currentGroup].Cells[1].Value = text;
 
-                Font boldFont = new Font(dgvMenuGroups.Font, FontStyle.Bold);
+                Font boldFont = this.groupBoldFont ?? (this.groupBoldFont = new Font(dgvMenuGroups.Font, FontStyle.Bold));
 
                 for (int i = 0; i < groups[GroupCountOffset]; i++)
                 {
@@ -86,6 +86,12 @@ namespace JC6MenuSync
                     if ((product[i + ProductGroupMaskOffset] & mask) == mask)
                     {
                         dgvMenuGroupProducts.Rows[index].Cells[1].Value = true;
+
+                        // The lanes offer only enabled products, as SaveData and loadSelectionFeilds count them.
+                        if (0 == product[i + ProductEnabledOffset])
+                        {
+                            continue;
+                        }
 
                         string productName = Module1.Utility_convertUtf8ToUnicode((sbyte*)(product + i + ProductNameOffset + (currentInputLanguage * ProductNameSize)));
 

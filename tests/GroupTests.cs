@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,6 +36,17 @@ namespace FQ4000_MenuSync.Tests
                 Assert.Equal(1, form.Get<int>("currentGroup"));
                 Assert.Equal("GROUP 2", form.Get<TextBox>("txtGroupName").Text);
                 Assert.Equal(3, form.Get<ComboBox>("lanegroup").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void TheGroupsAndTheLanesPanelsEachShowALinkBackToTheProducts()
+        {
+            using (Form form = GroupsPanel())
+            {
+                Assert.Contains(form.Get<Panel>("pnlMenuGroups").Controls.OfType<LinkLabel>(), link => link.Visible && link.Text == "Menu Products");
+                form.Call("linkLabel1_LinkClicked", form.Main, null);
+                Assert.True(form.Get<LinkLabel>("lblMenuProducts").Visible);
             }
         }
 

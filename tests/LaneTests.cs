@@ -59,6 +59,19 @@ namespace FQ4000_MenuSync.Tests
         }
 
         [Fact]
+        public void ADisabledProductOfAGroupIsNotOfferedOnItsLanes()
+        {
+            using (Form form = LanesPanel())
+            {
+                Form.Product(1)[598] = 0;                           // Product 2, still in group 1.
+                form.Get<ComboBox>("lanegroup").SelectedIndex = 0;
+                Assert.Equal(new object[] { "PRODUCT 1", "PRODUCT 4" }, Lane(form, 1).Items.Cast<object>());
+                Lane(form, 1).SelectedIndex = 1;
+                Assert.Equal(4, Form.Products[418674 + 24]);
+            }
+        }
+
+        [Fact]
         public void AClearedLaneListStoresNothing()
         {
             using (Form form = LanesPanel())

@@ -71,6 +71,7 @@ namespace JC6MenuSync
             this.pnlMenuGroups = new System.Windows.Forms.Panel();
             this.pnllanes = new System.Windows.Forms.Panel();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
             this.label1 = new System.Windows.Forms.Label();
             this.txtGroupName = new JC6MenuSync.CustomTextBox();
             this.cbGroupLanguage = new System.Windows.Forms.ComboBox();
@@ -1259,7 +1260,7 @@ namespace JC6MenuSync
             this.pnlMenuGroups.Controls.Add(this.btnDeleteGroup);
             this.pnlMenuGroups.Controls.Add(this.lblGroups);
             this.pnlMenuGroups.Controls.Add(this.dgvMenuGroups);
-            this.pnlMenuGroups.Controls.Add(this.lblMenuProducts);
+            this.pnlMenuGroups.Controls.Add(this.linkLabel3);
             this.pnlMenuGroups.Controls.Add(this.lblGroupSetup);
             this.pnlMenuGroups.Controls.Add(this.lblGroupProducts);
             this.pnlMenuGroups.Controls.Add(this.dgvMenuGroupProducts);
@@ -1281,6 +1282,18 @@ namespace JC6MenuSync
             this.linkLabel1.Text = "Lane Products";
             this.linkLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            // 
+            // linkLabel3
+            // 
+            this.linkLabel3.AutoSize = true;
+            this.linkLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.linkLabel3.Location = new System.Drawing.Point(200, 400);
+            this.linkLabel3.Name = "linkLabel3";
+            this.linkLabel3.Size = new System.Drawing.Size(35, 13);
+            this.linkLabel3.TabIndex = 101;
+            this.linkLabel3.TabStop = true;
+            this.linkLabel3.Text = "Menu Products";
+            this.linkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblMenuProducts_LinkClicked);
             // 
             // pnllanes
             // 
@@ -1827,6 +1840,7 @@ namespace JC6MenuSync
         private System.Windows.Forms.Panel pnlMenuGroups;
         private System.Windows.Forms.Panel pnllanes;
         private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel3;
         private System.Windows.Forms.Label label1;
         private JC6MenuSync.CustomTextBox txtGroupName;
         private System.Windows.Forms.ComboBox cbGroupLanguage;

@@ -12,6 +12,7 @@ namespace JC6MenuSync
         private int SelectLaneGroup;
         private string menuFileName;
         private string nameOldValue;
+        private System.Drawing.Font groupBoldFont;    // One bold font for the groups that are ON, made at the first load.
 
         /*************************************************************************/
 

@@ -326,9 +326,11 @@ namespace JC6MenuSync
                 return;
             }
 
-            if (File.Exists("DefaultMenu.cbr"))
+            // Beside the program, as at start: a file dialog may have changed the working folder.
+            string defaultMenu = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf('\\') + 1) + "DefaultMenu.cbr";
+            if (File.Exists(defaultMenu))
             {
-                this.readMenuFile("DefaultMenu.cbr");
+                this.readMenuFile(defaultMenu);
             }
             else
             {
@@ -559,9 +561,11 @@ namespace JC6MenuSync
                 else
                 {
                     this.menuFileName = "";
-                    if (File.Exists("DefaultMenu.cbr"))
+                    // Beside the program, as at start: a file dialog may have changed the working folder.
+                    string defaultMenu = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf('\\') + 1) + "DefaultMenu.cbr";
+                    if (File.Exists(defaultMenu))
                     {
-                        this.readMenuFile("DefaultMenu.cbr");
+                        this.readMenuFile(defaultMenu);
                     }
                     else
                     {
