@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 namespace JC6MenuSync
 {
+    // The start, the product and group views, the editors and the File commands.
     public partial class frmMain : Form
     {
         private void initialize()
