@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace JC6MenuSync
@@ -18,15 +16,13 @@ namespace JC6MenuSync
 
             this.dgvMenuItems.Rows.Add(40);
 
-            for (int ix = 0; ix < 40; ix = checked(ix + 1))
+            for (int ix = 0; ix < 40; ++ix)
             {
-                this.dgvMenuItems.Rows[ix].Cells[0].Value = Convert.ToString(checked(ix + 1));
+                this.dgvMenuItems.Rows[ix].Cells[0].Value = Convert.ToString(ix + 1);
             }
 
-            int num = this.currentProduct;
-            this.dgvMenuItems.Rows[num].Selected = true;
+            this.dgvMenuItems.Rows[this.currentProduct].Selected = true;
             this.cbInputLanguage.SelectedIndex = this.currentInputLanguage;
-            Assembly.GetExecutingAssembly().GetFiles();
             string executablePath = Application.ExecutablePath;
             executablePath = executablePath.Remove(executablePath.LastIndexOf('\\') + 1);
             if (File.Exists(executablePath + "DefaultMenu.cbr"))
@@ -47,14 +43,13 @@ namespace JC6MenuSync
             this.pnlMenuGroups.Visible = false;
             this.dgvMenuGroupProducts.Rows.Clear();
             this.dgvMenuGroupProducts.Rows.Add(40);
-            GC.KeepAlive(this);
         }
 
         private void selectProductImage()
         {
             unsafe
             {
-                Product* ptr = (Product*)((byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * 640 + 352);
+                byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * 640 + 352;
                 frmImageList frmImageList = new frmImageList(true);
                 frmImageList.parentForm = this;
 
@@ -62,10 +57,9 @@ namespace JC6MenuSync
                 {
                     int index = frmImageList.lvImages.SelectedItems[0].Index;
                     this.pbProductImage.Image = this.lstProductImages.Images[index];
-                    *(sbyte*)((byte*)ptr + 597) = (sbyte)index;
+                    *(ptr + 597) = (byte)index;
                 }
             }
-            GC.KeepAlive(this);
         }
 
         private void editImageList()
@@ -74,8 +68,7 @@ namespace JC6MenuSync
             {
                 parentForm = this
             };
-            int num = (int)frmImageList.ShowDialog();
-            GC.KeepAlive(this);
+            frmImageList.ShowDialog();
         }
 
         private void loadProductNames()
@@ -92,15 +85,13 @@ namespace JC6MenuSync
                     this.dgvMenuItems.Rows[currentProduct].Cells[1].ToolTipText = str;
                     str = str.Replace("\n", " ");
                     this.dgvMenuItems.Rows[currentProduct].Cells[1].Value = str;
-                    currentProduct = checked(currentProduct + 1);
-                    num2 = checked(num2 + 640);
+                    ++currentProduct;
+                    num2 += 640;
                 }
                 while (num2 < 25600);
 
                 this.dgvMenuItems.Rows[this.currentProduct].Selected = true;
             }
-
-            GC.KeepAlive(this);
         }
 
         private void loadSelectedProduct()
@@ -110,31 +101,27 @@ namespace JC6MenuSync
                 ProductLibrary* ptr1 = Module1.JC6Menus_getProductsMenu();
                 byte* ptr2 = (byte*)ptr1 + this.currentProduct * 640 + 352;
                 byte productImage = *(ptr2 + 597);
-                if ((int)productImage < this.lstProductImages.Images.Count)
+                if (productImage < this.lstProductImages.Images.Count)
                 {
-                    this.pbProductImage.Image = this.lstProductImages.Images[(int)productImage];
+                    this.pbProductImage.Image = this.lstProductImages.Images[productImage];
                 }
                 else
                 {
                     MessageBox.Show("Image index is invalid");
-                    *(sbyte*)(ptr2 + 597) = (sbyte)0;
+                    *(ptr2 + 597) = 0;
                     this.pbProductImage.Image = this.lstProductImages.Images[0];
                 }
                 string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr2 + this.currentInputLanguage * 58 + 3));
                 this.txtProductName.Text = str1;
-                string str2 = str1.Replace("\n", " ");
-                int currentProduct = this.currentProduct;
-                this.dgvMenuItems.Rows[currentProduct].Cells[1].Value = str2;
+                this.dgvMenuItems.Rows[this.currentProduct].Cells[1].Value = str1.Replace("\n", " ");
                 this.txtCookTemp.Text = Convert.ToString(*(ushort*)(ptr2 + 588));
                 if (0 == *((byte*)ptr1 + 351))
                 {
-                    string str3 = "°C";
-                    this.txtCookTemp.Text += str3;
+                    this.txtCookTemp.Text += "°C";
                 }
                 else
                 {
-                    string str3 = "°F";
-                    this.txtCookTemp.Text += str3;
+                    this.txtCookTemp.Text += "°F";
                 }
                 this.txtCookTime.Text = Module1.Utility_getTimeString(*(ushort*)(ptr2 + 586));
                 this.txtCookFlex.Text = Convert.ToString(*(ptr2 + 590));
@@ -160,52 +147,25 @@ namespace JC6MenuSync
                     this.rbAIFDisabled.Checked = true;
                 }
             }
-            GC.KeepAlive(this);
         }
 
         private void loadDefaultMenu()
         {
             Bitmap bitmap = new Bitmap(70, 70);
-            int ix1 = 0;
-            int ix2;
-            int num = checked(bitmap.Height - 1);
-            if (ix1 <= num)
+            for (int y = 0; y < bitmap.Height; ++y)
             {
-                do
+                for (int x = 0; x < bitmap.Width; ++x)
                 {
-                    ix2 = 0;
-                    int num2 = checked(bitmap.Width - 1);
-                    if (ix2 <= num2)
-                    {
-                        do
-                        {
-                            Color white = Color.White;
-                            bitmap.SetPixel(ix2, ix1, white);
-                            ix2 = checked(ix2 + 1);
-                        }
-                        while (ix2 <= num2);
-                    }
-                    ix1 = checked(ix1 + 1);
+                    bitmap.SetPixel(x, y, Color.White);
                 }
-                while (ix1 <= num);
             }
             this.lstProductImages.Images.Clear();
-            this.lstProductImages.Images.Add((Image)bitmap);
-            int ix3 = 0;
-            int num3 = checked(this.lstDefaultProductImages.Images.Count - 1);
-            if (ix3 <= num3)
+            this.lstProductImages.Images.Add(bitmap);
+            for (int i = 0; i < this.lstDefaultProductImages.Images.Count; ++i)
             {
-                do
-                {
-                    ImageList lstDefaultProductImages = this.lstDefaultProductImages;
-                    this.lstProductImages.Images.Add(lstDefaultProductImages.Images[ix3]);
-                    ix3 = checked(ix3 + 1);
-                }
-                while (ix3 <= num3);
+                this.lstProductImages.Images.Add(this.lstDefaultProductImages.Images[i]);
             }
             Module1.JC6Menus_loadDefaultLibrary();
-
-            GC.KeepAlive(this);
         }
 
         private void editUserInput(object paraObject)
@@ -221,97 +181,86 @@ namespace JC6MenuSync
                 if (object.Equals(paraObject, this.txtProductName))
                 {
 
-                    Point location = new Point(this.txtProductName.Location.X, this.txtProductName.Location.Y + 1);
-                    ((Control)this.txtNameInput).Location = location;
+                    this.txtNameInput.Location = new Point(this.txtProductName.Location.X, this.txtProductName.Location.Y + 1);
                     string str = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr + this.currentInputLanguage * 58 + 3));
                     this.txtNameInput.vSetText(str);
-                    ((Control)this.txtNameInput).Tag = (object)this.txtProductName;
-                    ((Control)this.txtNameInput).Visible = true;
-                    ((Control)this.txtNameInput).Focus();
+                    this.txtNameInput.Tag = this.txtProductName;
+                    this.txtNameInput.Visible = true;
+                    this.txtNameInput.Focus();
                     this.txtNameInput.SelectAll();
-                    this.nameOldValue = ((TextBoxBase)this.txtNameInput).Text;
+                    this.nameOldValue = this.txtNameInput.Text;
                 }
                 else if (object.Equals(paraObject, this.txtCookTemp))
                 {
-                    Point location = new Point(this.txtCookTemp.Location.X, this.txtCookTemp.Location.Y + 1);
-                    ((Control)this.nudDecimalInput).Location = location;
-                    ((Control)this.nudDecimalInput).Tag = (object)this.txtCookTemp;
-                    this.nudDecimalInput.Minimum = (Decimal)decimalMin;
-                    this.nudDecimalInput.Maximum = (Decimal)cookTempMax;
-                    this.nudDecimalInput.Value = (Decimal)(*(ushort*)(ptr + 588));
-                    ((Control)this.nudDecimalInput).Visible = true;
-                    ((Control)this.nudDecimalInput).Focus();
+                    this.nudDecimalInput.Location = new Point(this.txtCookTemp.Location.X, this.txtCookTemp.Location.Y + 1);
+                    this.nudDecimalInput.Tag = this.txtCookTemp;
+                    this.nudDecimalInput.Minimum = decimalMin;
+                    this.nudDecimalInput.Maximum = cookTempMax;
+                    this.nudDecimalInput.Value = *(ushort*)(ptr + 588);
+                    this.nudDecimalInput.Visible = true;
+                    this.nudDecimalInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtCookTime))
                 {
-                    Point location = new Point(this.txtCookTime.Location.X, this.txtCookTime.Location.Y + 1);
-                    ((Control)this.dtpTimeInput).Location = location;
-                    ((Control)this.dtpTimeInput).Tag = (object)this.txtCookTime;
-                    ((Control)this.dtpTimeInput).Visible = true;
+                    this.dtpTimeInput.Location = new Point(this.txtCookTime.Location.X, this.txtCookTime.Location.Y + 1);
+                    this.dtpTimeInput.Tag = this.txtCookTime;
+                    this.dtpTimeInput.Visible = true;
                     this.dtpTimeInput.Value = Module1.Utility_getTimeValue(*(ushort*)(ptr + 586));
-                    ((Control)this.dtpTimeInput).Focus();
+                    this.dtpTimeInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtFilterCount))
                 {
-                    Point location = new Point(this.txtFilterCount.Location.X, this.txtFilterCount.Location.Y + 1);
-                    ((Control)this.nudDecimalInput).Location = location;
-                    ((Control)this.nudDecimalInput).Tag = (object)this.txtFilterCount;
-                    this.nudDecimalInput.Minimum = (Decimal)decimalMin;
-                    this.nudDecimalInput.Maximum = (Decimal)flexMax;
-                    this.nudDecimalInput.Value = (Decimal)(*(ptr + 602));
-                    ((Control)this.nudDecimalInput).Visible = true;
-                    ((Control)this.nudDecimalInput).Focus();
+                    this.nudDecimalInput.Location = new Point(this.txtFilterCount.Location.X, this.txtFilterCount.Location.Y + 1);
+                    this.nudDecimalInput.Tag = this.txtFilterCount;
+                    this.nudDecimalInput.Minimum = decimalMin;
+                    this.nudDecimalInput.Maximum = flexMax;
+                    this.nudDecimalInput.Value = *(ptr + 602);
+                    this.nudDecimalInput.Visible = true;
+                    this.nudDecimalInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtInstantOn))
                 {
-                    Point location = new Point(this.txtInstantOn.Location.X, this.txtInstantOn.Location.Y + 1);
-                    ((Control)this.dtpTimeInput).Location = location;
-                    ((Control)this.dtpTimeInput).Tag = (object)this.txtInstantOn;
+                    this.dtpTimeInput.Location = new Point(this.txtInstantOn.Location.X, this.txtInstantOn.Location.Y + 1);
+                    this.dtpTimeInput.Tag = this.txtInstantOn;
                     this.dtpTimeInput.Value = Module1.Utility_getTimeValue1(*(ushort*)(ptr + 600));
-                    ((Control)this.dtpTimeInput).Visible = true;
-                    ((Control)this.dtpTimeInput).Focus();
+                    this.dtpTimeInput.Visible = true;
+                    this.dtpTimeInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtCookFlex))
                 {
-                    Point location = new Point(this.txtCookFlex.Location.X, this.txtCookFlex.Location.Y + 1);
-                    ((Control)this.nudDecimalInput).Location = location;
-                    ((Control)this.nudDecimalInput).Tag = (object)this.txtCookFlex;
-                    this.nudDecimalInput.Minimum = (Decimal)decimalMin;
-                    this.nudDecimalInput.Maximum = (Decimal)flexMax;
-                    this.nudDecimalInput.Value = (Decimal)(*(ptr + 590));
-                    ((Control)this.nudDecimalInput).Visible = true;
-                    ((Control)this.nudDecimalInput).Focus();
+                    this.nudDecimalInput.Location = new Point(this.txtCookFlex.Location.X, this.txtCookFlex.Location.Y + 1);
+                    this.nudDecimalInput.Tag = this.txtCookFlex;
+                    this.nudDecimalInput.Minimum = decimalMin;
+                    this.nudDecimalInput.Maximum = flexMax;
+                    this.nudDecimalInput.Value = *(ptr + 590);
+                    this.nudDecimalInput.Visible = true;
+                    this.nudDecimalInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtHoldTime))
                 {
-                    Point location = new Point(this.txtHoldTime.Location.X, this.txtHoldTime.Location.Y + 1);
-                    ((Control)this.dtpTimeInput).Location = location;
-                    ((Control)this.dtpTimeInput).Tag = (object)this.txtHoldTime;
-                    ((Control)this.dtpTimeInput).Visible = true;
+                    this.dtpTimeInput.Location = new Point(this.txtHoldTime.Location.X, this.txtHoldTime.Location.Y + 1);
+                    this.dtpTimeInput.Tag = this.txtHoldTime;
+                    this.dtpTimeInput.Visible = true;
                     this.dtpTimeInput.Value = Module1.Utility_getTimeValue1(*(ushort*)(ptr + 584));
-                    ((Control)this.dtpTimeInput).Focus();
+                    this.dtpTimeInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtShakeTime1))
                 {
-                    Point location = new Point(this.txtShakeTime1.Location.X, this.txtShakeTime1.Location.Y + 1);
-                    ((Control)this.dtpTimeInput).Location = location;
-                    ((Control)this.dtpTimeInput).Tag = (object)this.txtShakeTime1;
+                    this.dtpTimeInput.Location = new Point(this.txtShakeTime1.Location.X, this.txtShakeTime1.Location.Y + 1);
+                    this.dtpTimeInput.Tag = this.txtShakeTime1;
                     this.dtpTimeInput.Value = Module1.Utility_getTimeValue(*(ushort*)(ptr + 592));
-                    ((Control)this.dtpTimeInput).Visible = true;
-                    ((Control)this.dtpTimeInput).Focus();
+                    this.dtpTimeInput.Visible = true;
+                    this.dtpTimeInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtShakeTime2))
                 {
-                    Point location = new Point(this.txtShakeTime2.Location.X, this.txtShakeTime2.Location.Y + 1);
-                    ((Control)this.dtpTimeInput).Location = location;
-                    ((Control)this.dtpTimeInput).Tag = (object)this.txtShakeTime2;
+                    this.dtpTimeInput.Location = new Point(this.txtShakeTime2.Location.X, this.txtShakeTime2.Location.Y + 1);
+                    this.dtpTimeInput.Tag = this.txtShakeTime2;
                     this.dtpTimeInput.Value = Module1.Utility_getTimeValue(*(ushort*)(ptr + 594));
-                    ((Control)this.dtpTimeInput).Visible = true;
-                    ((Control)this.dtpTimeInput).Focus();
+                    this.dtpTimeInput.Visible = true;
+                    this.dtpTimeInput.Focus();
                 }
             }
-
-            GC.KeepAlive(this);
         }
 
         private void newMenuFile()
@@ -348,8 +297,7 @@ namespace JC6MenuSync
             this.loadSelectedProduct();
             this.pnlMenuGroups.Visible = false;
             this.pnlMenuProducts.Visible = true;
-            string str = "GM FQ4000 MenuSync" + " - ";
-            this.Text = str;
+            this.Text = "GM FQ4000 MenuSync" + " - ";
         }
 
         private bool saveMenuFile()
@@ -381,7 +329,7 @@ namespace JC6MenuSync
                                 index2 = num;
                             }
 
-                            checked { ++num; }
+                            ++num;
                             ptr2 = ptr2 + 58;
                         }
                         while (num < 10);
@@ -406,14 +354,14 @@ namespace JC6MenuSync
                                 }
 
                                 ptr3 = ptr3 + 58;
-                                num2 = checked(num2 - 1U);
+                                --num2;
                             }
                             while (num2 > 0U);
                         }
                         index1 = 0;
                     }
                     ptr1 = ptr1 + 640;
-                    productCount = checked(productCount - 1U);
+                    --productCount;
                 }
                 while (productCount > 0U);
 
@@ -436,7 +384,6 @@ namespace JC6MenuSync
 
                 MessageBox.Show("Select Product In All Lanes ");
             }
-            GC.KeepAlive(this);
             return false;
         }
 
@@ -445,7 +392,6 @@ namespace JC6MenuSync
             bool flag = false;
             int index1 = 0;
             int index2 = 0;
-            int num;
             unsafe
             {
                 ProductLibrary* jc6MenusGetProductsMenu = Module1.JC6Menus_getProductsMenu();
@@ -462,13 +408,13 @@ namespace JC6MenuSync
                         {
                             if (*ptr2 == 0)
                             {
-                                checked { ++index2; }
+                                ++index2;
                             }
                             else
                             {
                                 index1 = index3;
                             }
-                            checked { ++index3; }
+                            ++index3;
                             ptr2 = ptr2 + 58;
                         }
                         while (index3 < 10);
@@ -492,7 +438,7 @@ namespace JC6MenuSync
                                     Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)ptr1);
                                 }
                                 ptr3 += 58;
-                                checked { --num2; }
+                                --num2;
                             }
                             while (num2 > 0);
                         }
@@ -500,7 +446,7 @@ namespace JC6MenuSync
                         index2 = 0;
                     }
                     ptr1 += 640;
-                    productCount = checked(productCount - 1U);
+                    --productCount;
                 }
                 while (productCount > 0U);
 
@@ -525,11 +471,7 @@ namespace JC6MenuSync
                         {
                             this.menuFileName = fileName;
                             flag = true;
-                            string str1 = "GM FQ4000 MenuSync" + " - ";
-                            num = checked(this.menuFileName.LastIndexOf('\\') + 1);
-                            string str2 = this.menuFileName.Substring(num);
-                            string str3 = str1 + str2;
-                            this.Text = str3;
+                            this.Text = "GM FQ4000 MenuSync" + " - " + this.menuFileName.Substring(this.menuFileName.LastIndexOf('\\') + 1);
                         }
                     }
                 }
@@ -543,21 +485,18 @@ namespace JC6MenuSync
 
         private bool openMenuFile()
         {
-            string str1 = "GM FQ4000 MenuSync" + " - ";
+            string title = "GM FQ4000 MenuSync" + " - ";
             bool flag = false;
             DialogResult result = MessageBox.Show("Save menu file?", "Save...", MessageBoxButtons.YesNoCancel);
             bool proceed = result == DialogResult.No || (result == DialogResult.Yes && this.saveMenuFile());
             if (proceed && this.dlgOpenFile.ShowDialog() == DialogResult.OK)
             {
                 string fileName = this.dlgOpenFile.FileName;
-                string str2 = str1;
                 if (this.readMenuFile(fileName))
                 {
                     this.menuFileName = fileName;
                     flag = true;
-                    int startIndex = checked(fileName.LastIndexOf('\\') + 1);
-                    string str3 = this.menuFileName.Substring(startIndex);
-                    str2 = str2 + str3;
+                    title += fileName.Substring(fileName.LastIndexOf('\\') + 1);
                 }
                 else
                 {
@@ -573,7 +512,7 @@ namespace JC6MenuSync
                         this.loadDefaultMenu();
                     }
                 }
-                this.Text = str2;
+                this.Text = title;
                 this.currentInputLanguage = 0;
                 this.cbInputLanguage.SelectedIndex = 0;
                 this.languageselection.SelectedIndex = this.currentInputLanguage;
@@ -584,7 +523,6 @@ namespace JC6MenuSync
                 this.pnlMenuGroups.Visible = false;
                 this.pnlMenuProducts.Visible = true;
             }
-            GC.KeepAlive(this);
             return flag;
         }
 
@@ -599,21 +537,17 @@ namespace JC6MenuSync
                 do
                 {
                     DataGridViewRow dataGridViewRow = this.dgvMenuGroupProducts.Rows[index1];
-                    Color window = SystemColors.Window;
-                    DataGridViewCellStyle defaultCellStyle = dataGridViewRow.DefaultCellStyle;
-                    defaultCellStyle.BackColor = window;
+                    dataGridViewRow.DefaultCellStyle.BackColor = SystemColors.Window;
 
-                    dataGridViewRow.Cells[0].Value = Convert.ToString(checked(index1 + 1));
+                    dataGridViewRow.Cells[0].Value = Convert.ToString(index1 + 1);
                     dataGridViewRow.Cells[1].Value = false;
                     string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr1 + this.currentInputLanguage * 58 + 3));
                     dataGridViewRow.Cells[2].Value = str1;
                     if (0 == ptr1[598])
                     {
-                        Color color = SystemColors.Window;
-                        defaultCellStyle = dataGridViewRow.DefaultCellStyle;
-                        defaultCellStyle.BackColor = color;
+                        dataGridViewRow.DefaultCellStyle.BackColor = SystemColors.Window;
                     }
-                    checked { ++index1; }
+                    ++index1;
                     ptr1 = ptr1 + 640;
                 }
                 while (index1 < 40);
@@ -625,10 +559,9 @@ namespace JC6MenuSync
                     *numberOfGroups = 0;
                 }
                 this.dgvMenuGroups.Rows.Clear();
-                byte groupCount = *numberOfGroups;
-                if (groupCount > 0)
+                if (*numberOfGroups > 0)
                 {
-                    this.dgvMenuGroups.Rows.Add((int)groupCount);
+                    this.dgvMenuGroups.Rows.Add((int)*numberOfGroups);
                 }
                 this.lanegroup.Items.Clear();
                 int index2 = 0;
@@ -636,15 +569,12 @@ namespace JC6MenuSync
                 {
                     do
                     {
-                        this.dgvMenuGroups.Rows[index2].Cells[0].Value = Convert.ToString(checked(index2 + 1));
+                        this.dgvMenuGroups.Rows[index2].Cells[0].Value = Convert.ToString(index2 + 1);
                         string str2 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * 8 + index2) * 28 + 39));
                         this.dgvMenuGroups.Rows[index2].Cells[1].Value = str2;
-                        DataGridViewRow dataGridViewRow = this.dgvMenuGroups.Rows[index2];
-                        Font font = this.dgvMenuGroups.Font;
-                        DataGridViewCellStyle defaultCellStyle = dataGridViewRow.DefaultCellStyle;
-                        defaultCellStyle.Font = font;
-                        this.lanegroup.Items.AddRange(new object[1] { str2 });
-                        checked { ++index2; }
+                        this.dgvMenuGroups.Rows[index2].DefaultCellStyle.Font = this.dgvMenuGroups.Font;
+                        this.lanegroup.Items.AddRange(new object[] { str2 });
+                        ++index2;
                     }
                     while (index2 < *numberOfGroups);
                 }
@@ -654,20 +584,19 @@ namespace JC6MenuSync
                 {
                     this.dgvMenuGroups.Rows[0].Selected = true;
                     this.loadSelectedGroup();
-                    ((Control)this.lblGroupName).Enabled = true;
+                    this.lblGroupName.Enabled = true;
                     this.txtGroupName.Enabled = true;
-                    ((Control)this.pnlGroupEnable).Enabled = true;
+                    this.pnlGroupEnable.Enabled = true;
                 }
                 else
                 {
-                    ((Control)this.lblGroupName).Enabled = false;
+                    this.lblGroupName.Enabled = false;
                     this.txtGroupName.Enabled = false;
-                    ((Control)this.pnlGroupEnable).Enabled = false;
+                    this.pnlGroupEnable.Enabled = false;
                     this.rbGroupDisabled.Checked = true;
-                    ((TextBoxBase)this.txtGroupName).Text = "";
+                    this.txtGroupName.Text = "";
                 }
             }
-            GC.KeepAlive(this);
         }
 
         private void loadGroupAndProductNames()
@@ -684,8 +613,8 @@ namespace JC6MenuSync
                     {
                         string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * 8 + num1) * 28 + 39));
                         this.dgvMenuGroups.Rows[num1].Cells[1].Value = str1;
-                        this.lanegroup.Items.AddRange(new object[1] { str1 });
-                        checked { ++num1; }
+                        this.lanegroup.Items.AddRange(new object[] { str1 });
+                        ++num1;
                     }
                     while (num1 < *numberOfGroups);
                 }
@@ -697,12 +626,11 @@ namespace JC6MenuSync
                 {
                     string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)jc6MenusGetProductsMenu + (this.currentInputLanguage * 58 + num4) + 355));
                     this.dgvMenuGroupProducts.Rows[index1].Cells[2].Value = str1;
-                    checked { ++index1; }
-                    checked { num4 += 640; }
+                    ++index1;
+                    num4 += 640;
                 }
                 while (num4 < 25600);
             }
-            GC.KeepAlive(this);
         }
     }
 }
