@@ -76,19 +76,19 @@ namespace JC6MenuSync
             unsafe
             {
                 ProductLibrary* ptr = Module1.JC6Menus_getProductsMenu();
-                int currentProduct = 0;
-                int num2 = 0;
+                int row = 0;
+                int offset = 0;
 
                 do
                 {
-                    string str = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)ptr + (currentInputLanguage * 58 + num2) + 355));
-                    this.dgvMenuItems.Rows[currentProduct].Cells[1].ToolTipText = str;
+                    string str = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)ptr + (currentInputLanguage * 58 + offset) + 355));
+                    this.dgvMenuItems.Rows[row].Cells[1].ToolTipText = str;
                     str = str.Replace("\n", " ");
-                    this.dgvMenuItems.Rows[currentProduct].Cells[1].Value = str;
-                    ++currentProduct;
-                    num2 += 640;
+                    this.dgvMenuItems.Rows[row].Cells[1].Value = str;
+                    ++row;
+                    offset += 640;
                 }
-                while (num2 < 25600);
+                while (offset < 25600);
 
                 this.dgvMenuItems.Rows[this.currentProduct].Selected = true;
             }
@@ -302,7 +302,7 @@ namespace JC6MenuSync
 
         private bool saveMenuFile()
         {
-            int index1 = 0;
+            int emptyNames = 0;
             unsafe
             {
                 ProductLibrary* jc6MenusGetProductsMenu = Module1.JC6Menus_getProductsMenu();
@@ -314,31 +314,31 @@ namespace JC6MenuSync
                 {
                     if (ptr1[595] == 1)
                     {
-                        int index2 = 0;
+                        int namedLanguage = 0;
                         byte* ptr2 = ptr1;
-                        int num = 0;
+                        int language = 0;
 
                         do
                         {
                             if (*ptr2 == 0)
                             {
-                                ++index1;
+                                ++emptyNames;
                             }
                             else
                             {
-                                index2 = num;
+                                namedLanguage = language;
                             }
 
-                            ++num;
+                            ++language;
                             ptr2 = ptr2 + 58;
                         }
-                        while (num < 10);
+                        while (language < 10);
 
-                        if (index1 == 10)
+                        if (emptyNames == 10)
                         {
                             ptr1[595] = 0;
                         }
-                        else if (index1 >= 1)
+                        else if (emptyNames >= 1)
                         {
                             byte* ptr3 = ptr1;
                             uint num2 = 10;
@@ -346,7 +346,7 @@ namespace JC6MenuSync
                             {
                                 if (*ptr1 == 0)
                                 {
-                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)(ptr1 + index2 * 58));
+                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)(ptr1 + namedLanguage * 58));
                                 }
                                 else if (*ptr3 == 0)
                                 {
@@ -358,7 +358,7 @@ namespace JC6MenuSync
                             }
                             while (num2 > 0U);
                         }
-                        index1 = 0;
+                        emptyNames = 0;
                     }
                     ptr1 = ptr1 + 640;
                     --productCount;
@@ -389,9 +389,9 @@ namespace JC6MenuSync
 
         private bool saveAsNewMenuFile()
         {
-            bool flag = false;
-            int index1 = 0;
-            int index2 = 0;
+            bool saved = false;
+            int namedLanguage = 0;
+            int emptyNames = 0;
             unsafe
             {
                 ProductLibrary* jc6MenusGetProductsMenu = Module1.JC6Menus_getProductsMenu();
@@ -402,28 +402,28 @@ namespace JC6MenuSync
                 {
                     if (ptr1[595] == 1)
                     {
-                        int index3 = 0;
+                        int language = 0;
                         byte* ptr2 = ptr1;
                         do
                         {
                             if (*ptr2 == 0)
                             {
-                                ++index2;
+                                ++emptyNames;
                             }
                             else
                             {
-                                index1 = index3;
+                                namedLanguage = language;
                             }
-                            ++index3;
+                            ++language;
                             ptr2 = ptr2 + 58;
                         }
-                        while (index3 < 10);
+                        while (language < 10);
 
-                        if (index2 == 10)
+                        if (emptyNames == 10)
                         {
                             ptr1[595] = 0;
                         }
-                        else if (index2 >= 1)
+                        else if (emptyNames >= 1)
                         {
                             byte* ptr3 = ptr1;
                             int num2 = 10;
@@ -431,7 +431,7 @@ namespace JC6MenuSync
                             {
                                 if (*ptr1 == 0)
                                 {
-                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)(ptr1 + index1 * 58));
+                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)(ptr1 + namedLanguage * 58));
                                 }
                                 else if (*ptr3 == 0)
                                 {
@@ -442,8 +442,8 @@ namespace JC6MenuSync
                             }
                             while (num2 > 0);
                         }
-                        index1 = 0;
-                        index2 = 0;
+                        namedLanguage = 0;
+                        emptyNames = 0;
                     }
                     ptr1 += 640;
                     --productCount;
@@ -470,7 +470,7 @@ namespace JC6MenuSync
                         if (this.writeMenuFile(fileName))
                         {
                             this.menuFileName = fileName;
-                            flag = true;
+                            saved = true;
                             this.Text = "GM FQ4000 MenuSync" + " - " + this.menuFileName.Substring(this.menuFileName.LastIndexOf('\\') + 1);
                         }
                     }
@@ -480,13 +480,13 @@ namespace JC6MenuSync
                     MessageBox.Show("Select Product In All Lanes ");
                 }
             }
-            return flag;
+            return saved;
         }
 
         private bool openMenuFile()
         {
             string title = "GM FQ4000 MenuSync" + " - ";
-            bool flag = false;
+            bool opened = false;
             DialogResult result = MessageBox.Show("Save menu file?", "Save...", MessageBoxButtons.YesNoCancel);
             bool proceed = result == DialogResult.No || (result == DialogResult.Yes && this.saveMenuFile());
             if (proceed && this.dlgOpenFile.ShowDialog() == DialogResult.OK)
@@ -495,7 +495,7 @@ namespace JC6MenuSync
                 if (this.readMenuFile(fileName))
                 {
                     this.menuFileName = fileName;
-                    flag = true;
+                    opened = true;
                     title += fileName.Substring(fileName.LastIndexOf('\\') + 1);
                 }
                 else
@@ -523,7 +523,7 @@ namespace JC6MenuSync
                 this.pnlMenuGroups.Visible = false;
                 this.pnlMenuProducts.Visible = true;
             }
-            return flag;
+            return opened;
         }
 
         private void setGroupsView()
@@ -606,30 +606,30 @@ namespace JC6MenuSync
                 ProductGroups_Tag* productGroups = Module1.JC6Menus_getProductGroups();
                 byte* numberOfGroups = (byte*)productGroups + 2;
                 this.lanegroup.Items.Clear();
-                int num1 = 0;
+                int group = 0;
                 if (0 < *numberOfGroups)
                 {
                     do
                     {
-                        string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * 8 + num1) * 28 + 39));
-                        this.dgvMenuGroups.Rows[num1].Cells[1].Value = str1;
+                        string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * 8 + group) * 28 + 39));
+                        this.dgvMenuGroups.Rows[group].Cells[1].Value = str1;
                         this.lanegroup.Items.AddRange(new object[] { str1 });
-                        ++num1;
+                        ++group;
                     }
-                    while (num1 < *numberOfGroups);
+                    while (group < *numberOfGroups);
                 }
                 this.lanegroup.Items.Add("ALL RECIPE");
                 ProductLibrary* jc6MenusGetProductsMenu = Module1.JC6Menus_getProductsMenu();
                 int index1 = 0;
-                int num4 = 0;
+                int offset = 0;
                 do
                 {
-                    string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)jc6MenusGetProductsMenu + (this.currentInputLanguage * 58 + num4) + 355));
+                    string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)jc6MenusGetProductsMenu + (this.currentInputLanguage * 58 + offset) + 355));
                     this.dgvMenuGroupProducts.Rows[index1].Cells[2].Value = str1;
                     ++index1;
-                    num4 += 640;
+                    offset += 640;
                 }
-                while (num4 < 25600);
+                while (offset < 25600);
             }
         }
     }
