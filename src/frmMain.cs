@@ -580,30 +580,30 @@ namespace JC6MenuSync
             byte* product = (byte*)Module1.JC6Menus_getProductsMenu();
             
             // Default every lane of the lookup table to the first product.
-            product[418674] = 1;
-            product[418675] = 1;
-            product[418676] = 1;
-            product[418677] = 1;
-            product[418678] = 1;
-            product[418679] = 1;
-            product[418680] = 1;
-            product[418681] = 1;
-            product[418682] = 1;
-            product[418683] = 1;
-            product[418684] = 1;
-            product[418685] = 1;
-            product[418686] = 1;
-            product[418687] = 1;
-            product[418688] = 1;
-            product[418689] = 1;
-            product[418690] = 1;
-            product[418691] = 1;
-            product[418692] = 1;
-            product[418693] = 1;
-            product[418694] = 1;
-            product[418695] = 1;
-            product[418696] = 1;
-            product[418697] = 1;
+            product[LaneTableOffset] = 1;
+            product[LaneTableOffset + 1] = 1;
+            product[LaneTableOffset + 2] = 1;
+            product[LaneTableOffset + 3] = 1;
+            product[LaneTableOffset + 4] = 1;
+            product[LaneTableOffset + 5] = 1;
+            product[LaneTableOffset + 6] = 1;
+            product[LaneTableOffset + 7] = 1;
+            product[LaneTableOffset + 8] = 1;
+            product[LaneTableOffset + 9] = 1;
+            product[LaneTableOffset + 10] = 1;
+            product[LaneTableOffset + 11] = 1;
+            product[LaneTableOffset + 12] = 1;
+            product[LaneTableOffset + 13] = 1;
+            product[LaneTableOffset + 14] = 1;
+            product[LaneTableOffset + 15] = 1;
+            product[LaneTableOffset + 16] = 1;
+            product[LaneTableOffset + 17] = 1;
+            product[LaneTableOffset + 18] = 1;
+            product[LaneTableOffset + 19] = 1;
+            product[LaneTableOffset + 20] = 1;
+            product[LaneTableOffset + 21] = 1;
+            product[LaneTableOffset + 22] = 1;
+            product[LaneTableOffset + 23] = 1;
         }
 
         /*************************************************************************/

@@ -14,9 +14,9 @@ namespace JC6MenuSync
             this.currentProduct = 0;
             this.currentInputLanguage = 0;
 
-            this.dgvMenuItems.Rows.Add(40);
+            this.dgvMenuItems.Rows.Add(ProductCount);
 
-            for (int ix = 0; ix < 40; ++ix)
+            for (int ix = 0; ix < ProductCount; ++ix)
             {
                 this.dgvMenuItems.Rows[ix].Cells[0].Value = Convert.ToString(ix + 1);
             }
@@ -42,14 +42,14 @@ namespace JC6MenuSync
             this.pnlMenuProducts.Visible = true;
             this.pnlMenuGroups.Visible = false;
             this.dgvMenuGroupProducts.Rows.Clear();
-            this.dgvMenuGroupProducts.Rows.Add(40);
+            this.dgvMenuGroupProducts.Rows.Add(ProductCount);
         }
 
         private void selectProductImage()
         {
             unsafe
             {
-                byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * 640 + 352;
+                byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * ProductRecordSize + 352;
                 frmImageList frmImageList = new frmImageList(true);
                 frmImageList.parentForm = this;
 
@@ -81,12 +81,12 @@ namespace JC6MenuSync
 
                 do
                 {
-                    string str = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)ptr + (currentInputLanguage * 58 + offset) + 355));
+                    string str = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)ptr + (currentInputLanguage * ProductNameSize + offset) + ProductNameOffset));
                     this.dgvMenuItems.Rows[row].Cells[1].ToolTipText = str;
                     str = str.Replace("\n", " ");
                     this.dgvMenuItems.Rows[row].Cells[1].Value = str;
                     ++row;
-                    offset += 640;
+                    offset += ProductRecordSize;
                 }
                 while (offset < 25600);
 
@@ -99,7 +99,7 @@ namespace JC6MenuSync
             unsafe
             {
                 ProductLibrary* ptr1 = Module1.JC6Menus_getProductsMenu();
-                byte* ptr2 = (byte*)ptr1 + this.currentProduct * 640 + 352;
+                byte* ptr2 = (byte*)ptr1 + this.currentProduct * ProductRecordSize + 352;
                 byte productImage = *(ptr2 + 597);
                 if (productImage < this.lstProductImages.Images.Count)
                 {
@@ -111,7 +111,7 @@ namespace JC6MenuSync
                     *(ptr2 + 597) = 0;
                     this.pbProductImage.Image = this.lstProductImages.Images[0];
                 }
-                string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr2 + this.currentInputLanguage * 58 + 3));
+                string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr2 + this.currentInputLanguage * ProductNameSize + 3));
                 this.txtProductName.Text = str1;
                 this.dgvMenuItems.Rows[this.currentProduct].Cells[1].Value = str1.Replace("\n", " ");
                 this.txtCookTemp.Text = Convert.ToString(*(ushort*)(ptr2 + 588));
@@ -176,13 +176,13 @@ namespace JC6MenuSync
 
             unsafe
             {
-                byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * 640 + 352;
+                byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * ProductRecordSize + 352;
 
                 if (object.Equals(paraObject, this.txtProductName))
                 {
 
                     this.txtNameInput.Location = new Point(this.txtProductName.Location.X, this.txtProductName.Location.Y + 1);
-                    string str = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr + this.currentInputLanguage * 58 + 3));
+                    string str = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr + this.currentInputLanguage * ProductNameSize + 3));
                     this.txtNameInput.vSetText(str);
                     this.txtNameInput.Tag = this.txtProductName;
                     this.txtNameInput.Visible = true;
@@ -306,8 +306,8 @@ namespace JC6MenuSync
             unsafe
             {
                 ProductLibrary* jc6MenusGetProductsMenu = Module1.JC6Menus_getProductsMenu();
-                byte* ptr1 = (byte*)jc6MenusGetProductsMenu + 355;
-                uint productCount = 40;
+                byte* ptr1 = (byte*)jc6MenusGetProductsMenu + ProductNameOffset;
+                uint productCount = ProductCount;
 
                 // fill empty product names from another language
                 do
@@ -330,7 +330,7 @@ namespace JC6MenuSync
                             }
 
                             ++language;
-                            ptr2 = ptr2 + 58;
+                            ptr2 = ptr2 + ProductNameSize;
                         }
                         while (language < 10);
 
@@ -346,21 +346,21 @@ namespace JC6MenuSync
                             {
                                 if (*ptr1 == 0)
                                 {
-                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)(ptr1 + namedLanguage * 58));
+                                    Module1.strcpy_s((sbyte*)ptr3, ProductNameSize, (sbyte*)(ptr1 + namedLanguage * ProductNameSize));
                                 }
                                 else if (*ptr3 == 0)
                                 {
-                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)ptr1);
+                                    Module1.strcpy_s((sbyte*)ptr3, ProductNameSize, (sbyte*)ptr1);
                                 }
 
-                                ptr3 = ptr3 + 58;
+                                ptr3 = ptr3 + ProductNameSize;
                                 --num2;
                             }
                             while (num2 > 0U);
                         }
                         emptyNames = 0;
                     }
-                    ptr1 = ptr1 + 640;
+                    ptr1 = ptr1 + ProductRecordSize;
                     --productCount;
                 }
                 while (productCount > 0U);
@@ -368,9 +368,9 @@ namespace JC6MenuSync
                 this.loadAllLanes();
 
                 bool allLanesSelected = true;
-                for (int lane = 0; lane < 24; lane++)
+                for (int lane = 0; lane < LanesPerGroup; lane++)
                 {
-                    if (*((byte*)jc6MenusGetProductsMenu + 418674 + lane) == 0)
+                    if (*((byte*)jc6MenusGetProductsMenu + LaneTableOffset + lane) == 0)
                     {
                         allLanesSelected = false;
                         break;
@@ -395,8 +395,8 @@ namespace JC6MenuSync
             unsafe
             {
                 ProductLibrary* jc6MenusGetProductsMenu = Module1.JC6Menus_getProductsMenu();
-                byte* ptr1 = (byte*)jc6MenusGetProductsMenu + 355;
-                uint productCount = 40;
+                byte* ptr1 = (byte*)jc6MenusGetProductsMenu + ProductNameOffset;
+                uint productCount = ProductCount;
 
                 do
                 {
@@ -415,7 +415,7 @@ namespace JC6MenuSync
                                 namedLanguage = language;
                             }
                             ++language;
-                            ptr2 = ptr2 + 58;
+                            ptr2 = ptr2 + ProductNameSize;
                         }
                         while (language < 10);
 
@@ -431,13 +431,13 @@ namespace JC6MenuSync
                             {
                                 if (*ptr1 == 0)
                                 {
-                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)(ptr1 + namedLanguage * 58));
+                                    Module1.strcpy_s((sbyte*)ptr3, ProductNameSize, (sbyte*)(ptr1 + namedLanguage * ProductNameSize));
                                 }
                                 else if (*ptr3 == 0)
                                 {
-                                    Module1.strcpy_s((sbyte*)ptr3, 58U, (sbyte*)ptr1);
+                                    Module1.strcpy_s((sbyte*)ptr3, ProductNameSize, (sbyte*)ptr1);
                                 }
-                                ptr3 += 58;
+                                ptr3 += ProductNameSize;
                                 --num2;
                             }
                             while (num2 > 0);
@@ -445,7 +445,7 @@ namespace JC6MenuSync
                         namedLanguage = 0;
                         emptyNames = 0;
                     }
-                    ptr1 += 640;
+                    ptr1 += ProductRecordSize;
                     --productCount;
                 }
                 while (productCount > 0U);
@@ -453,9 +453,9 @@ namespace JC6MenuSync
                 this.loadAllLanes();
 
                 bool allLanesSelected = true;
-                for (int lane = 0; lane < 24; lane++)
+                for (int lane = 0; lane < LanesPerGroup; lane++)
                 {
-                    if (*((byte*)jc6MenusGetProductsMenu + 418674 + lane) == 0)
+                    if (*((byte*)jc6MenusGetProductsMenu + LaneTableOffset + lane) == 0)
                     {
                         allLanesSelected = false;
                         break;
@@ -541,19 +541,19 @@ namespace JC6MenuSync
 
                     dataGridViewRow.Cells[0].Value = Convert.ToString(index1 + 1);
                     dataGridViewRow.Cells[1].Value = false;
-                    string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr1 + this.currentInputLanguage * 58 + 3));
+                    string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(ptr1 + this.currentInputLanguage * ProductNameSize + 3));
                     dataGridViewRow.Cells[2].Value = str1;
                     if (0 == ptr1[598])
                     {
                         dataGridViewRow.DefaultCellStyle.BackColor = SystemColors.Window;
                     }
                     ++index1;
-                    ptr1 = ptr1 + 640;
+                    ptr1 = ptr1 + ProductRecordSize;
                 }
-                while (index1 < 40);
+                while (index1 < ProductCount);
 
                 ProductGroups_Tag* productGroups = Module1.JC6Menus_getProductGroups();
-                byte* numberOfGroups = (byte*)productGroups + 2;
+                byte* numberOfGroups = (byte*)productGroups + GroupCountOffset;
                 if (*numberOfGroups >= 8)
                 {
                     *numberOfGroups = 0;
@@ -570,7 +570,7 @@ namespace JC6MenuSync
                     do
                     {
                         this.dgvMenuGroups.Rows[index2].Cells[0].Value = Convert.ToString(index2 + 1);
-                        string str2 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * 8 + index2) * 28 + 39));
+                        string str2 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * GroupsPerLanguage + index2) * GroupNameSize + GroupNameOffset));
                         this.dgvMenuGroups.Rows[index2].Cells[1].Value = str2;
                         this.dgvMenuGroups.Rows[index2].DefaultCellStyle.Font = this.dgvMenuGroups.Font;
                         this.lanegroup.Items.AddRange(new object[] { str2 });
@@ -604,14 +604,14 @@ namespace JC6MenuSync
             unsafe
             {
                 ProductGroups_Tag* productGroups = Module1.JC6Menus_getProductGroups();
-                byte* numberOfGroups = (byte*)productGroups + 2;
+                byte* numberOfGroups = (byte*)productGroups + GroupCountOffset;
                 this.lanegroup.Items.Clear();
                 int group = 0;
                 if (0 < *numberOfGroups)
                 {
                     do
                     {
-                        string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * 8 + group) * 28 + 39));
+                        string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)productGroups + (this.currentInputLanguage * GroupsPerLanguage + group) * GroupNameSize + GroupNameOffset));
                         this.dgvMenuGroups.Rows[group].Cells[1].Value = str1;
                         this.lanegroup.Items.AddRange(new object[] { str1 });
                         ++group;
@@ -624,10 +624,10 @@ namespace JC6MenuSync
                 int offset = 0;
                 do
                 {
-                    string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)jc6MenusGetProductsMenu + (this.currentInputLanguage * 58 + offset) + 355));
+                    string str1 = Module1.Utility_convertUtf8ToUnicode((sbyte*)((byte*)jc6MenusGetProductsMenu + (this.currentInputLanguage * ProductNameSize + offset) + ProductNameOffset));
                     this.dgvMenuGroupProducts.Rows[index1].Cells[2].Value = str1;
                     ++index1;
-                    offset += 640;
+                    offset += ProductRecordSize;
                 }
                 while (offset < 25600);
             }

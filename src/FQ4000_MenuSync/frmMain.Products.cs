@@ -37,11 +37,11 @@ namespace JC6MenuSync
         {
             unsafe
             {
-                byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * 640 + 352;
+                byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * ProductRecordSize + 352;
 
                 if (object.Equals(paraObject, this.txtNameInput))
                 {
-                    storeName(ptr + this.currentInputLanguage * 58 + 3, 58, this.editedName());
+                    storeName(ptr + this.currentInputLanguage * ProductNameSize + 3, ProductNameSize, this.editedName());
                 }
                 else if (object.Equals(paraObject, this.nudDecimalInput))
                 {
