@@ -76,8 +76,7 @@ namespace FQ4000_MenuSync.Tests
         public void TimesShowInTheirTwoFormsAndAsATimeOfDay()
         {
             Assert.Equal("02:45", Module1.Utility_getTimeString(165));
-            Assert.Equal("01:01:05", Module1.Utility_getTimeString1(3665));
-            Assert.Equal(TimeSpan.FromSeconds(3665), Module1.Utility_getTimeValue1(3665).TimeOfDay);
+            Assert.Equal("01:01:05", Module1.Utility_getLongTimeString(3665));
             Assert.Equal(TimeSpan.FromSeconds(65535), Module1.Utility_getTimeValue(65535).TimeOfDay);
         }
 

@@ -111,7 +111,7 @@ namespace JC6MenuSync
         /*************************************************************************/
 
         // Seconds as HH:MM:SS.
-        public static string Utility_getTimeString1(ushort seconds)
+        public static string Utility_getLongTimeString(ushort seconds)
         {
             return string.Format("{0:00}:{1:00}:{2:00}", seconds / 3600, seconds / 60 % 60, seconds % 60);
         }
@@ -122,13 +122,6 @@ namespace JC6MenuSync
         public static DateTime Utility_getTimeValue(ushort seconds)
         {
             return DateTime.Today.AddSeconds(seconds);
-        }
-
-        /*************************************************************************/
-
-        public static DateTime Utility_getTimeValue1(ushort seconds)
-        {
-            return Utility_getTimeValue(seconds);
         }
 
         /*************************************************************************/

@@ -125,9 +125,9 @@ namespace JC6MenuSync
                 }
                 this.txtCookTime.Text = Module1.Utility_getTimeString(*(ushort*)(ptr2 + 586));
                 this.txtCookFlex.Text = Convert.ToString(*(ptr2 + 590));
-                this.txtInstantOn.Text = Module1.Utility_getTimeString1(*(ushort*)(ptr2 + 600));
+                this.txtInstantOn.Text = Module1.Utility_getLongTimeString(*(ushort*)(ptr2 + 600));
                 this.txtFilterCount.Text = Convert.ToString(*(ptr2 + 602));
-                this.txtHoldTime.Text = Module1.Utility_getTimeString1(*(ushort*)(ptr2 + 584));
+                this.txtHoldTime.Text = Module1.Utility_getLongTimeString(*(ushort*)(ptr2 + 584));
                 this.txtShakeTime1.Text = Module1.Utility_getTimeString(*(ushort*)(ptr2 + 592));
                 this.txtShakeTime2.Text = Module1.Utility_getTimeString(*(ushort*)(ptr2 + 594));
                 if (0 != *(ptr2 + 598))
@@ -222,7 +222,7 @@ namespace JC6MenuSync
                 {
                     this.dtpTimeInput.Location = new Point(this.txtInstantOn.Location.X, this.txtInstantOn.Location.Y + 1);
                     this.dtpTimeInput.Tag = this.txtInstantOn;
-                    this.dtpTimeInput.Value = Module1.Utility_getTimeValue1(*(ushort*)(ptr + 600));
+                    this.dtpTimeInput.Value = Module1.Utility_getTimeValue(*(ushort*)(ptr + 600));
                     this.dtpTimeInput.Visible = true;
                     this.dtpTimeInput.Focus();
                 }
@@ -241,7 +241,7 @@ namespace JC6MenuSync
                     this.dtpTimeInput.Location = new Point(this.txtHoldTime.Location.X, this.txtHoldTime.Location.Y + 1);
                     this.dtpTimeInput.Tag = this.txtHoldTime;
                     this.dtpTimeInput.Visible = true;
-                    this.dtpTimeInput.Value = Module1.Utility_getTimeValue1(*(ushort*)(ptr + 584));
+                    this.dtpTimeInput.Value = Module1.Utility_getTimeValue(*(ushort*)(ptr + 584));
                     this.dtpTimeInput.Focus();
                 }
                 else if (object.Equals(paraObject, this.txtShakeTime1))
