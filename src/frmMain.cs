@@ -87,7 +87,7 @@ namespace JC6MenuSync
                     {
                         dgvMenuGroupProducts.Rows[index].Cells[1].Value = true;
 
-                        // The lanes offer only enabled products, as SaveData and loadSelectionFeilds count them.
+                        // The lanes offer only enabled products, as SaveData and loadSelectionFields count them.
                         if (0 == product[i + ProductEnabledOffset])
                         {
                             continue;
@@ -270,7 +270,7 @@ namespace JC6MenuSync
 
         /*************************************************************************/
 
-        unsafe private void loadSelectionFeilds()
+        unsafe private void loadSelectionFields()
         {
             int laneline = 1;
             int checkBoxLines = 0;
@@ -627,7 +627,7 @@ namespace JC6MenuSync
             {
                 int laneProductIndex = 0;
                 int firstProductIndex = 0;
-                int j3 = 0;
+                int firstEnabledProductIndex = 0;
 
                 for (int j = productIndex - LanesPerGroup; j < productIndex; j++)
                 {
@@ -658,7 +658,7 @@ namespace JC6MenuSync
                         byte* menu = product + (j * ProductRecordSize);
                         if (1 == menu[ProductEnabledOffset])
                         {
-                            j3 = j + 1;
+                            firstEnabledProductIndex = j + 1;
                             menu[ProductGroupMaskOffset] |= (byte)mask;
                             j = ProductCount;
                         }
@@ -677,9 +677,9 @@ namespace JC6MenuSync
                         {
                             LUT[laneIndex] = (byte)firstProductIndex;
                         }
-                        else if (j3 >= 1 && j3 <= ProductCount)
+                        else if (firstEnabledProductIndex >= 1 && firstEnabledProductIndex <= ProductCount)
                         {
-                            LUT[laneIndex] = (byte)j3;
+                            LUT[laneIndex] = (byte)firstEnabledProductIndex;
                         }
                     }
                 }

@@ -12,7 +12,7 @@ namespace JC6MenuSync
             // From the products panel the groups are not loaded yet.
             this.storeOpenEditor();
             this.setGroupsView();
-            this.loadSelectionFeilds();
+            this.loadSelectionFields();
         }
 
         /*************************************************************************/
@@ -20,7 +20,7 @@ namespace JC6MenuSync
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.storeOpenEditor();
-            this.loadSelectionFeilds();
+            this.loadSelectionFields();
         }
 
         /*************************************************************************/
@@ -32,7 +32,7 @@ namespace JC6MenuSync
                 this.currentGroup = this.lanegroup.SelectedIndex;
                 this.SelectLaneGroup = this.currentGroup + 1;
                 this.loadSelectedGroup();
-                this.loadSelectionFeilds();
+                this.loadSelectionFields();
             }
         }
 
@@ -44,7 +44,7 @@ namespace JC6MenuSync
             {
                 this.currentInputLanguage = this.languageselection.SelectedIndex;
                 this.loadGroupAndProductNames();
-                this.loadSelectionFeilds();
+                this.loadSelectionFields();
             }
         }
 
