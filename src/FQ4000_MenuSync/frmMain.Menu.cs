@@ -341,7 +341,7 @@ namespace JC6MenuSync
                         else if (emptyNames >= 1)
                         {
                             byte* ptr3 = ptr1;
-                            uint num2 = 10;
+                            uint languagesLeft = 10;
                             do
                             {
                                 if (*ptr1 == 0)
@@ -354,9 +354,9 @@ namespace JC6MenuSync
                                 }
 
                                 ptr3 = ptr3 + ProductNameSize;
-                                --num2;
+                                --languagesLeft;
                             }
-                            while (num2 > 0U);
+                            while (languagesLeft > 0U);
                         }
                         emptyNames = 0;
                     }
@@ -426,7 +426,7 @@ namespace JC6MenuSync
                         else if (emptyNames >= 1)
                         {
                             byte* ptr3 = ptr1;
-                            int num2 = 10;
+                            int languagesLeft = 10;
                             do
                             {
                                 if (*ptr1 == 0)
@@ -438,9 +438,9 @@ namespace JC6MenuSync
                                     Module1.strcpy_s((sbyte*)ptr3, ProductNameSize, (sbyte*)ptr1);
                                 }
                                 ptr3 += ProductNameSize;
-                                --num2;
+                                --languagesLeft;
                             }
-                            while (num2 > 0);
+                            while (languagesLeft > 0);
                         }
                         namedLanguage = 0;
                         emptyNames = 0;
