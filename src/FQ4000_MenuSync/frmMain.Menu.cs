@@ -23,11 +23,10 @@ namespace JC6MenuSync
 
             this.dgvMenuItems.Rows[this.currentProduct].Selected = true;
             this.cbInputLanguage.SelectedIndex = this.currentInputLanguage;
-            string executablePath = Application.ExecutablePath;
-            executablePath = executablePath.Remove(executablePath.LastIndexOf('\\') + 1);
-            if (File.Exists(executablePath + "DefaultMenu.cbr"))
+            string defaultMenu = this.defaultMenuFileName();
+            if (File.Exists(defaultMenu))
             {
-                this.readMenuFile(executablePath + "DefaultMenu.cbr");
+                this.readMenuFile(defaultMenu);
             }
             else
             {
@@ -147,6 +146,12 @@ namespace JC6MenuSync
                     this.rbAIFDisabled.Checked = true;
                 }
             }
+        }
+
+        // DefaultMenu.cbr beside the program, for start, New and a failed Open alike: a file dialog may have changed the working folder.
+        private string defaultMenuFileName()
+        {
+            return Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf('\\') + 1) + "DefaultMenu.cbr";
         }
 
         private void loadDefaultMenu()
@@ -276,8 +281,7 @@ namespace JC6MenuSync
                 return;
             }
 
-            // Beside the program, as at start: a file dialog may have changed the working folder.
-            string defaultMenu = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf('\\') + 1) + "DefaultMenu.cbr";
+            string defaultMenu = this.defaultMenuFileName();
             if (File.Exists(defaultMenu))
             {
                 this.readMenuFile(defaultMenu);
@@ -501,8 +505,7 @@ namespace JC6MenuSync
                 else
                 {
                     this.menuFileName = "";
-                    // Beside the program, as at start: a file dialog may have changed the working folder.
-                    string defaultMenu = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf('\\') + 1) + "DefaultMenu.cbr";
+                    string defaultMenu = this.defaultMenuFileName();
                     if (File.Exists(defaultMenu))
                     {
                         this.readMenuFile(defaultMenu);
